@@ -43,8 +43,8 @@ public class ScriptTests : Example {
 
 	[Fact]
 	public void CameraShakes() {
-		ShakeCamera.shake = 0.3f;
-		Time.deltaTime = 0.25f;
+		ShakeCamera.shake = 0.25f;
+		Time.deltaTime = 0.125f;
 		Frame();
 		Assert.NotEqual(0f, camera.transform.position.x);
 		Frame();
