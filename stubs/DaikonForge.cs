@@ -1,4 +1,4 @@
-// Stand-in for the Daikon Forge GUI kit: what the scripts call.
+// Stand-in for the Daikon Forge GUI kit.
 public class dfControl {}
 public class dfMouseEventArgs {}
 public class dfLabel { public string Text; }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: what the scripts call.
+// Stand-in for the Unity engine.
 using System.Reflection;
 
 namespace UnityEngine {

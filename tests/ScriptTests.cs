@@ -36,9 +36,8 @@ public class ScriptTests : Example {
 
 	[Fact]
 	public void MapMoves() {
-		MovementLongMap.speed = 0.5f;
 		Frame();
-		Assert.Equal(0.5f, map.transform.position.x);
+		Assert.Equal(0.1f, map.transform.position.x);
 	}
 
 	[Fact]
@@ -68,8 +67,6 @@ public class ScriptTests : Example {
 
 	[Fact]
 	public void StoryFades() {
-		AutoFade.level = null;
-		StoryScript.goTo = false;
 		Frame();
 		Assert.Null(AutoFade.level);
 		StoryScript.goTo = true;
