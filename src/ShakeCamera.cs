@@ -14,7 +14,7 @@ public class ShakeCamera  : MonoBehaviour {
     }
     void Update () {
      if (shake > 0){
-        transform.position = originalPos + Random.insideUnitSphere * shakeAmount;
+        transform.localPosition = originalPos + Random.insideUnitSphere * shakeAmount;
          // At 60 fps this removes about 8% of the strength each frame (5 × 1/60).
          shakeAmount = Mathf.Lerp(shakeAmount, 0.0f, 5 * Time.deltaTime);
          shake -= Time.deltaTime * decreaseFactor;
@@ -23,7 +23,7 @@ public class ShakeCamera  : MonoBehaviour {
         {
             shake = 0f;
             shakeAmount = 1f;
-            transform.position = originalPos;
+            transform.localPosition = originalPos;
         }
      
      }

@@ -23,8 +23,9 @@ namespace UnityEngine {
 		}
 	}
 	public class Transform {
-		public Vector3 position;
-		public Vector3 localPosition { get { return position; } }
+		public Transform parent;
+		public Vector3 localPosition;
+		public Vector3 position { get { return parent == null ? localPosition : parent.position + localPosition; } set { localPosition += value + position * -1; } }
 		public void Translate(float x, float y, float z) { position += new Vector3(x, y, z); }
 	}
 	public struct Vector3 {

@@ -42,13 +42,16 @@ public class ScriptTests : Example {
 
 	[Fact]
 	public void CameraShakes() {
+		camera.transform.parent = map.transform;
+		map.transform.Translate(9, 0, 0);
 		ShakeCamera.shake = 0.25f;
 		Time.deltaTime = 0.125f;
 		Frame();
-		Assert.NotEqual(0f, camera.transform.position.x);
+		float x = camera.transform.localPosition.x;
+		Assert.True(x != 0 && x * x < 1);
 		Frame();
 		Frame();
-		Assert.Equal(0f, camera.transform.position.x);
+		Assert.Equal(0f, camera.transform.localPosition.x);
 	}
 
 	[Fact]
