@@ -28,7 +28,7 @@ public class Bomb : MonoBehaviour {
 		inputLabel.Text = inputString;
 		// A prefix mismatch means a wrong digit was typed. Empty input compares as an empty
 		// prefix.
-		if (randomString.Substring (0, inputString.Length) != inputString && inputString.Length > 0)
+		if (!randomString.StartsWith (inputString, System.StringComparison.Ordinal))
 		{
 			inputString = string.Empty;
 			dead = true;

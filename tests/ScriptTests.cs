@@ -16,6 +16,9 @@ public class ScriptTests : Example {
 		Assert.Equal(Bomb.randomString, bomb.inputLabel.Text);
 		Assert.Equal("TIME TO DEATH: 10", bomb.countDown.Text);
 		Assert.False(Bomb.dead);
+		Bomb.inputString += "0";
+		Frame();
+		Assert.True(Bomb.dead);
 	}
 
 	[Fact]
